@@ -13,8 +13,10 @@ namespace Ex6.Tests
         public JobTests()
         {
             form.Show();
-            // The tests raise the ticks themselves.
-            Field<Timer>("timer1").Stop();
+            var timer = Field<Timer>("timer1");
+            Assert.True(timer.Enabled);
+            // From here the tests raise the ticks themselves.
+            timer.Stop();
         }
 
         public void Dispose() => form.Dispose();
